@@ -43,14 +43,12 @@ namespace FulfillEngineInstaller
         /// </summary>
         private async void MainInstaller_Shown(object sender, EventArgs e)
         {
-            progressBar.Maximum = items.Count(item => item.Value == bool.TrueString);
-            foreach (KeyValuePair<string, string> item in items)
+            List<string> keys = items.Where(item => item.Value == bool.TrueString).Select(item => item.Key).ToList();
+            progressBar.Maximum = keys.Count;
+            foreach (string key in keys)
             {
-                if (item.Value == bool.TrueString)
-                {
-                    await Install(item.Key, lstStatus.Items.Add(item.Key));
-                    progressBar.PerformStep();
-                }
+                await Install(key, lstStatus.Items.Add(key));
+                progressBar.PerformStep();
             }
             btnFinish.Enabled = true;
         }
