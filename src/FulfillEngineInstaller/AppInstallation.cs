@@ -65,12 +65,14 @@ namespace FulfillEngineInstaller
 
         private void btnBack_Click(object sender, EventArgs e)
         {
-            LicenseAgreement license = new LicenseAgreement();
+            // The license page that opened this one is hidden, not closed: it is shown again, and
+            // this page is closed, so that going back and forth leaves no hidden pages behind.
+            LicenseAgreement license = Application.OpenForms.OfType<LicenseAgreement>().First();
             license.StartPosition = FormStartPosition.Manual;
-            license.FormLocation = this.Location;
+            license.Location = this.Location;
             license.Size = this.Size;
             license.Show();
-            this.Hide();
+            this.Close();
         }
 
         private void printerAppUrl_CheckedChanged(object sender, EventArgs e)

@@ -32,13 +32,18 @@ namespace FulfillEngineInstaller.Tests
             Assert.False(license.Visible);
             Assert.Equal(license.Location, features.Location);
             features.Close();
+            license.Close();
         }
 
         [Fact]
         public void FeaturesInstallFollowsChecksAndBackReopensLicenseInPlace()
         {
-            AppInstallation features = new AppInstallation { StartPosition = FormStartPosition.Manual, FormLocation = new Point(120, 90) };
-            features.Show();
+            LicenseAgreement license = new LicenseAgreement();
+            license.Show();
+            Find<CheckBox>(license, "chkAccept").Checked = true;
+            Find<Button>(license, "btnNext").PerformClick();
+            AppInstallation features = Application.OpenForms.OfType<AppInstallation>().Last();
+            features.Location = new Point(120, 90);
             Button install = Find<Button>(features, "btnInstall");
             CheckBox dtg = Find<CheckBox>(features, "dtgAppUrl");
             Assert.False(install.Enabled);
@@ -49,9 +54,10 @@ namespace FulfillEngineInstaller.Tests
 
             Find<Button>(features, "btnBack").PerformClick();
 
-            LicenseAgreement license = Application.OpenForms.OfType<LicenseAgreement>().Last();
+            // The hidden license page comes back, and the features page is disposed, not hidden.
             Assert.True(license.Visible);
-            Assert.False(features.Visible);
+            Assert.True(features.IsDisposed);
+            Assert.Single(Application.OpenForms.OfType<LicenseAgreement>());
             Assert.Equal(new Point(120, 90), license.Location);
             license.Close();
         }
