@@ -68,7 +68,6 @@ namespace FulfillEngineInstaller
             // The license page that opened this one is hidden, not closed: it is shown again, and
             // this page is closed, so that going back and forth leaves no hidden pages behind.
             LicenseAgreement license = Application.OpenForms.OfType<LicenseAgreement>().First();
-            license.StartPosition = FormStartPosition.Manual;
             license.Location = this.Location;
             license.Size = this.Size;
             license.Show();
