@@ -48,12 +48,12 @@ namespace FulfillEngineInstaller
                 { "embroideryAppUrl", embroideryAppUrl.Checked.ToString() }
             };
 
-            MainInstaller bi = new MainInstaller(items, extractDir);
+            MainInstaller installer = new MainInstaller(items, extractDir);
             // Manual placement lets the next page open where this one is.
-            bi.StartPosition = FormStartPosition.Manual;
-            bi.FormLocation = this.Location;
-            bi.Size = this.Size;
-            bi.Show();
+            installer.StartPosition = FormStartPosition.Manual;
+            installer.FormLocation = this.Location;
+            installer.Size = this.Size;
+            installer.Show();
             this.Hide();
         }
 
