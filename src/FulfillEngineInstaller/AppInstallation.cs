@@ -100,8 +100,7 @@ namespace FulfillEngineInstaller
         /// </summary>
         private void checkedItems()
         {
-            bool status = printerAppUrl.Checked || dtfPrinterAppUrl.Checked || dtgAppUrl.Checked || embroideryAppUrl.Checked;
-            btnInstall.Enabled = status;
+            btnInstall.Enabled = printerAppUrl.Checked || dtfPrinterAppUrl.Checked || dtgAppUrl.Checked || embroideryAppUrl.Checked;
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
